@@ -101,6 +101,7 @@ namespace SerialPrinter
                     startNoTextBox.Text = loadedSequencing.SequenceStart.ToString();
                     incrementTextBox.Text = loadedSequencing.NumberIncrement.ToString();
                     spacesTextBox.Text = loadedSequencing.Spaces.ToString();
+                    UpdateSequenceSampleText();
                     firstLeftTextBox.Text = loadedSequencing.Location1.X.ToString();
                     firstTopTextBox.Text = loadedSequencing.Location1.Y.ToString();
                     secondLeftTextBox.Text = loadedSequencing.Location2.X.ToString();

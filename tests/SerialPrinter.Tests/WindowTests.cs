@@ -6,30 +6,19 @@ namespace SerialPrinter.Tests
 {
     public class WindowTests
     {
-        static void ChooseOptions(Form options, bool dates, string format, string button)
-        {
-            ((RadioButton)options.Controls.Find(dates ? "dateRadioButton" : "numberRadioButton", true)[0]).Checked = true;
-            options.Controls.Find("dateFormatTextBox", true)[0].Text = format;
-            Gui.Press(options, button);
-        }
-
         [Fact]
         public void OptionsOkShowsTheDateGroupWithTheFormatAndCancelChangesNothing()
         {
             Gui.Run(g =>
             {
-                g.Get<DateTimePicker>("startDatePicker").Value = new DateTime(2026, 1, 1);
-                g.Get<DateTimePicker>("endDatePicker").Value = new DateTime(2026, 1, 7);
-                g.Enter("dateIncrementTextBox", "2");
-                g.Answer = f => ChooseOptions(f, true, "yyyy-MM-dd", "OK");
-                g.Click("optionsToolStripMenuItem");
+                g.Dates(new DateTime(2026, 1, 1), new DateTime(2026, 1, 7), "2");
+                g.Options(true, "yyyy-MM-dd");
                 Assert.Equal("Options: SettingsForm", g.Dialogs[g.Dialogs.Count - 1]);
                 Assert.True(g.Get<GroupBox>("dateGroup").Visible);
                 Assert.False(g.Get<GroupBox>("numberGroup").Visible);
                 Assert.Equal("2026-01-01, 2026-01-03...2026-01-07", g.Get<Label>("dateSampleLabel").Text);
 
-                g.Answer = f => ChooseOptions(f, false, "dd.MM.yy", "Cancel");
-                g.Click("optionsToolStripMenuItem");
+                g.Options(false, "dd.MM.yy", "Cancel");
                 Assert.False(Properties.Settings.Default.NumberMode);
                 Assert.Equal("yyyy-MM-dd", Properties.Settings.Default.DateFormat);
                 Assert.True(g.Get<GroupBox>("dateGroup").Visible);
