@@ -34,8 +34,7 @@ namespace SerialPrinter.Tests
         {
             string path = SaveSequence("numbers.seq", g =>
             {
-                FontDialog fontDialog = g.Field<FontDialog>("fontDialog");
-                g.Answer = f => { fontDialog.Font = new Font("DejaVu Serif", 14F); fontDialog.Color = Color.Red; f.DialogResult = DialogResult.OK; };
+                g.ChooseFont(new Font("DejaVu Serif", 14F), Color.Red, DialogResult.OK);
                 g.Get<Button>("fontChangeButton").PerformClick();
                 g.Enter("noOfSheetsTextBox", "3");
                 g.Enter("startNoTextBox", "7");

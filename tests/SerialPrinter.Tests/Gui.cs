@@ -145,6 +145,13 @@ namespace SerialPrinter.Tests
             Click("optionsToolStripMenuItem");
         }
 
+        /// <summary> Answers the next font dialog with this font and colour, and the button's result. </summary>
+        public void ChooseFont(System.Drawing.Font font, System.Drawing.Color colour, DialogResult result)
+        {
+            FontDialog fontDialog = Field<FontDialog>("fontDialog");
+            Answer = f => { fontDialog.Font = font; fontDialog.Color = colour; f.DialogResult = result; };
+        }
+
         /// <summary> Sets the start and end dates as picked in the date pickers, and the increment in days. </summary>
         public void Dates(DateTime start, DateTime end, string increment)
         {

@@ -14,8 +14,7 @@ namespace SerialPrinter.Tests
         {
             Gui.Run(g =>
             {
-                FontDialog fontDialog = g.Field<FontDialog>("fontDialog");
-                g.Answer = f => { fontDialog.Font = new Font("DejaVu Serif", 14F); fontDialog.Color = Color.Red; f.DialogResult = DialogResult.OK; };
+                g.ChooseFont(new Font("DejaVu Serif", 14F), Color.Red, DialogResult.OK);
                 g.Get<Button>("fontChangeButton").PerformClick();
                 Label sample = g.Get<Label>("sampleFontLabel");
                 Assert.Equal("DejaVu Serif", sample.Font.Name);
@@ -23,7 +22,7 @@ namespace SerialPrinter.Tests
                 Assert.Equal(Color.Red, sample.ForeColor);
                 Assert.True(g.MarkerAt(20, 20, 210, 297, Color.Red));
 
-                g.Answer = f => { fontDialog.Font = new Font("DejaVu Sans", 8F); fontDialog.Color = Color.Blue; f.DialogResult = DialogResult.Cancel; };
+                g.ChooseFont(new Font("DejaVu Sans", 8F), Color.Blue, DialogResult.Cancel);
                 Gui.Raise(sample, "OnClick", EventArgs.Empty);
                 Assert.Equal("Font: DialogForm", g.Dialogs[g.Dialogs.Count - 1]);
                 Assert.Equal("DejaVu Serif", sample.Font.Name);
