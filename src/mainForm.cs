@@ -91,6 +91,7 @@ namespace SerialPrinter
             {
                 FileStream fs = File.Open(fileName, FileMode.Open, FileAccess.Read);
                 BinaryFormatter bFormatter = new BinaryFormatter();
+                bFormatter.Binder = new SequenceFileBinder();
                 try
                 {
                     SequencePrintSettings loadedSequencing = (SequencePrintSettings)bFormatter.Deserialize(fs);

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -92,15 +94,31 @@ namespace SerialPrinter.Tests
             });
         }
 
-        [Fact]
-        public void FileThatIsNotASequenceFileIsRefusedAndChangesNothing()
+        /// <summary> Another type in a file; reading it back builds it, which it records. </summary>
+        [Serializable]
+        public class NotASequence
         {
-            string path = Path.Combine(Path.GetTempPath(), "broken.seq");
-            File.WriteAllText(path, "not a sequence");
+            public static bool Built;
+
+            [OnDeserialized]
+            void Deserialized(StreamingContext context) => Built = true;
+        }
+
+        [Fact]
+        public void FileThatIsNotASequenceFileIsRefusedWithoutBuildingWhatItHoldsAndChangesNothing()
+        {
+            string text = Path.Combine(Path.GetTempPath(), "broken.seq"), other = Path.Combine(Path.GetTempPath(), "other.seq");
+            File.WriteAllText(text, "not a sequence");
+            using (FileStream stream = File.Create(other))
+                new BinaryFormatter().Serialize(stream, new NotASequence());
             Gui.Run(g =>
             {
-                Open(g, path);
-                Assert.StartsWith("Error Reading File: File not in proper format:", g.Dialogs[g.Dialogs.Count - 1]);
+                foreach (string path in new[] { text, other })
+                {
+                    Open(g, path);
+                    Assert.StartsWith("Error Reading File: File not in proper format:", g.Dialogs[g.Dialogs.Count - 1]);
+                }
+                Assert.False(NotASequence.Built);
                 Assert.Equal("100", g.Get<TextBox>("noOfSheetsTextBox").Text);
                 Assert.Equal("Serial Number Printing System", g.Field<ToolStripStatusLabel>("mainToolStripStatusLabel").Text);
             });
