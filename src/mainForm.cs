@@ -586,14 +586,18 @@ namespace SerialPrinter
                     MessageBox.Show("Number entered should be less that date difference.", "Invalid Entry", MessageBoxButtons.OK);
                     return;
                 }
-                if (step < 0)
+                if (step <= 0)
                 {
                     MessageBox.Show("Number entered should be positive.", "Invalid Entry", MessageBoxButtons.OK);
+                    e.Cancel = true;
                     return;
                 }
             }
             else
+            {
                 MessageBox.Show("Enter a positive number.", "Invalid Entry", MessageBoxButtons.OK);
+                e.Cancel = true;
+            }
         }
 
         private void endDatePicker_ValueChanged(object sender, EventArgs e)

@@ -40,16 +40,17 @@ namespace SerialPrinter.Tests
         }
 
         [Theory]
-        [InlineData("6", "Number entered should be less that date difference.")]
-        [InlineData("-1", "Number entered should be positive.")]
-        [InlineData("two", "Enter a positive number.")]
-        public void DateIncrementChecksShowTheirMessage(string increment, string message)
+        [InlineData("6", "Number entered should be less that date difference.", false)]
+        [InlineData("0", "Number entered should be positive.", true)]
+        [InlineData("two", "Enter a positive number.", true)]
+        public void DateIncrementChecksShowTheirMessageAndKeepAStepThatCannotPrintInTheBox(string increment, string message, bool kept)
         {
             Gui.Run(g =>
             {
                 g.Options(true, "dd/MM/yyyy");
                 g.Dates(new DateTime(2026, 1, 1), new DateTime(2026, 1, 7), increment);
                 Assert.Equal("Invalid Entry: " + message, g.Dialogs[g.Dialogs.Count - 1]);
+                Assert.Equal(kept, g.Form.ActiveControl == g.Get<TextBox>("dateIncrementTextBox"));
             });
         }
     }
