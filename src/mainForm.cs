@@ -342,6 +342,9 @@ namespace SerialPrinter
 
         private void workingPanel_Paint(object sender, PaintEventArgs e)
         {
+            double value;
+            if (!double.TryParse(firstLeftTextBox.Text, out value) || !double.TryParse(firstTopTextBox.Text, out value) || !double.TryParse(secondLeftTextBox.Text, out value) || !double.TryParse(secondTopTextBox.Text, out value))
+                return;
             Brush markerBrush = new SolidBrush(sampleFontLabel.ForeColor);
             double x1 = PrinterUnitConvert.Convert(double.Parse(firstLeftTextBox.Text) * 10, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display) / mainPrintDocument.DefaultPageSettings.PaperSize.Width * (mainPrintDocument.DefaultPageSettings.Landscape ? workingPanel.Height : workingPanel.Width);
             double y1 = PrinterUnitConvert.Convert(double.Parse(firstTopTextBox.Text) * 10, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display) / mainPrintDocument.DefaultPageSettings.PaperSize.Height * (mainPrintDocument.DefaultPageSettings.Landscape ? workingPanel.Width : workingPanel.Height);

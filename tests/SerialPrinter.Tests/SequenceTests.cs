@@ -27,7 +27,7 @@ namespace SerialPrinter.Tests
         [InlineData("incrementTextBox", "101", "Enter a valid number between 0 and 100")]
         [InlineData("spacesTextBox", "8", "Enter a valid number between 1 and 7")]
         [InlineData("firstTopTextBox", "1001", "Enter a distance between 0 and 1000mm")]
-        [InlineData("firstLeftTextBox", "12.5", "Enter a valid distance in mm")]
+        [InlineData("firstLeftTextBox", "left", "Enter a valid distance in mm")]
         public void RangeChecksShowTheirMessageAndKeepTheFocusInTheBox(string box, string value, string message)
         {
             Gui.Run(g =>
