@@ -298,7 +298,7 @@ namespace SerialPrinter
             if (imageOpenFileDialog.ShowDialog() == DialogResult.OK)
             {
                 backgroundThumbPanel.BackgroundImage = Image.FromFile(imageOpenFileDialog.FileName, true);
-                workingPanel.BackgroundImage = Image.FromFile(imageOpenFileDialog.FileName, true);
+                workingPanel.BackgroundImage = backgroundThumbPanel.BackgroundImage;
             }
             else
                 enableBkGroundCheck.Checked = false;
@@ -415,7 +415,7 @@ namespace SerialPrinter
                 mainToolStripStatusLabel.Text = "Printing Draft...";
 
                 if (numberGroup.Visible)
-                    e.Graphics.DrawString(sequenceSampleLabel.Text.Substring(0, int.Parse(spacesTextBox.Text)), sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x1, (float)y1);
+                    e.Graphics.DrawString(sequenceSampleLabel.Text.Split(',')[0], sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x1, (float)y1);
                 else
                     e.Graphics.DrawString(startDatePicker.Value.ToString(Properties.Settings.Default.DateFormat), sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x1, (float)y1);
                 if (secondLocationCheckBox.Checked)
@@ -423,7 +423,7 @@ namespace SerialPrinter
                     x = PrinterUnitConvert.Convert(double.Parse(secondLeftTextBox.Text) * 10, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display);
                     y = PrinterUnitConvert.Convert(double.Parse(secondTopTextBox.Text) * 10, PrinterUnit.TenthsOfAMillimeter, PrinterUnit.Display);
                     if (numberGroup.Visible)
-                        e.Graphics.DrawString(sequenceSampleLabel.Text.Substring(0, int.Parse(spacesTextBox.Text)), sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x, (float)y);
+                        e.Graphics.DrawString(sequenceSampleLabel.Text.Split(',')[0], sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x, (float)y);
                     else
                         e.Graphics.DrawString(startDatePicker.Value.ToString(Properties.Settings.Default.DateFormat), sampleFontLabel.Font, new SolidBrush(sampleFontLabel.ForeColor), (float)x, (float)y);
                 }
@@ -498,7 +498,7 @@ namespace SerialPrinter
             {
                 try
                 {
-                    Stream fs = File.Open(menuSaveFileDialog.FileName, FileMode.OpenOrCreate);
+                    Stream fs = File.Open(menuSaveFileDialog.FileName, FileMode.Create);
                     BinaryFormatter bFormatter = new BinaryFormatter();
 
                     try
