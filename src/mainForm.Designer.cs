@@ -403,7 +403,7 @@ namespace SerialPrinter
             this.fontChangeButton.TabIndex = 1;
             this.fontChangeButton.Text = "Chang&e";
             this.fontChangeButton.UseVisualStyleBackColor = true;
-            this.fontChangeButton.Click += new System.EventHandler(this.currentFontLabel_Click);
+            this.fontChangeButton.Click += new System.EventHandler(this.sampleFontLabel_Click);
             // 
             // sampleFontLabel
             // 
@@ -414,7 +414,7 @@ namespace SerialPrinter
             this.sampleFontLabel.Size = new System.Drawing.Size(78, 15);
             this.sampleFontLabel.TabIndex = 0;
             this.sampleFontLabel.Text = "ABC1230abc";
-            this.sampleFontLabel.Click += new System.EventHandler(this.currentFontLabel_Click);
+            this.sampleFontLabel.Click += new System.EventHandler(this.sampleFontLabel_Click);
             // 
             // panel1
             // 

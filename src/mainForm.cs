@@ -144,7 +144,7 @@ namespace SerialPrinter
             this.Refresh();
         }
 
-        private void currentFontLabel_Click(object sender, EventArgs e)
+        private void sampleFontLabel_Click(object sender, EventArgs e)
         {
             fontDialog.Font = sampleFontLabel.Font;
             fontDialog.Color = sampleFontLabel.ForeColor;
