@@ -32,7 +32,7 @@ namespace SerialPrinter
                 }
             }
             else
-                mainPrintDocument = (PrintDocument)Properties.Settings.Default.printDoc;
+                mainPrintDocument = Properties.Settings.Default.printDoc;
 
             UpdateDrawArea();
             mainPrintDocument.DefaultPageSettings.Color = false;
